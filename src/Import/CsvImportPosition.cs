@@ -12,10 +12,7 @@ public class CsvImportPosition
     [CsvField<IntKonverter>]
     public int? Id { get; set; }
 
-    /// <summary>
-    /// PosNr has no converter, so the reader tries to assign the raw string to an int? property and
-    /// fails; it needs a converter attribute before position rows can be read.
-    /// </summary>
+    [CsvField<IntKonverter>]
     public int? PosNr { get; set; }
     public string ProduktNrKaeufer { get; set; }
     public string ProduktNrLieferant { get; set; }
