@@ -34,6 +34,30 @@ public class CsvReaderTests
     }
 
     [Fact]
+    public void ReadsAnOutgoingDelivery()
+    {
+        string[] lines =
+        [
+            Row(30, (4, "15.12.2026 10:30:00"), (8, "B-4711"), (25, "120,75")),
+            Row(34, (3, "1"), (9, "40"), (11, "17.12.2026")),
+            Row(34, (3, "2"), (9, "8"), (11, "18.12.2026")),
+            Row(12, (3, "1"), (6, "4"), (7, "10")),
+            Row(12, (3, "2"), (6, "1"), (7, "7,5")),
+        ];
+
+        var delivery = CsvReader.Read<CsvExport>(lines);
+
+        Assert.Equal(new DateTime(2026, 12, 15, 10, 30, 0), delivery.Header.ZeitDatenexport);
+        Assert.Equal(120.75f, delivery.Header.BruttoGewicht);
+        Assert.Equal([1, 2], delivery.Positionen.Select(p => p.Position));
+        Assert.Equal([40, 8], delivery.Positionen.Select(p => p.Menge));
+        Assert.Equal([new DateTime(2026, 12, 17), new DateTime(2026, 12, 18)], delivery.Positionen.Select(p => p.LieferDatum));
+        Assert.All(delivery.Positionen, p => Assert.Equal(0, p.Status));
+        Assert.Equal([4, 1], delivery.Packmittel.Select(p => p.AnzPackmittel));
+        Assert.Equal([10f, 7.5f], delivery.Packmittel.Select(p => p.MengeImPm));
+    }
+
+    [Fact]
     public void HeaderWithWrongColumnCountThrows()
     {
         var error = Assert.Throws<Exception>(() => CsvReader.Read<CsvImport>([Row(52)]));
