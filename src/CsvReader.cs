@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Quatemex.GARMELIN.Converters.Interfaces;
 using Quatemex.GARMELIN.Models.EDI.SageCSV.Attributes;
 
@@ -79,7 +80,7 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
             var properties = elementType.GetProperties();
             while (rowIndex < content.Length)
             {
-                var values = content[rowIndex].Split(delimiter);
+                var values = SplitFields(content[rowIndex], delimiter);
                 // This relies on adjacent sections having different column counts, since equal
                 // counts would merge two lists into one.
                 if (values.Length != properties.Length)
@@ -120,7 +121,7 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
         {
             var obj = Activator.CreateInstance(propertyType)!;
             var properties = propertyType.GetProperties();
-            var values = content.Split(delimiter);
+            var values = SplitFields(content, delimiter);
             if (properties.Length != values.Length)
                 throw new Exception("Length of content does not match length of properties");
             for (var i = 0; i < values.Length; i++)
@@ -134,6 +135,15 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
                 propertyInfo.SetValue(obj, propValue);
             }
             return obj;
+        }
+
+        /// <summary>
+        /// Splits a row at the delimiter, except where the delimiter stands inside a quoted field.
+        /// </summary>
+        private static string[] SplitFields(string row, string delimiter)
+        {
+            var d = Regex.Escape(delimiter);
+            return Regex.Matches(row, $"(?<=^|{d})(\"[^\"]*\"|(?:(?!{d}).)*)(?={d}|$)").Select(m => m.Value).ToArray();
         }
 
         /// <summary>

@@ -15,8 +15,8 @@ public class CsvReaderTests
     {
         string[] lines =
         [
-            Row(51, (2, "15.12.2026"), (3, "17"), (5, "1"), (7, "\"B-4711\""), (9, "20261201")),
-            Row(63, (1, "10"), (11, "12,5"), (62, "20270105")),
+            Row(51, (2, "15.12.2026"), (3, "17"), (5, "1"), (7, "\"B-4711\""), (9, "20261201"), (12, "\"Bitte; eilig\"")),
+            Row(63, (1, "10"), (5, "\"Schraube; M8\""), (11, "12,5"), (62, "20270105")),
             Row(63, (1, "20"), (11, "3"), (62, "20270112")),
         ];
 
@@ -27,7 +27,9 @@ public class CsvReaderTests
         Assert.True(order.Header.Test);
         Assert.Equal("B-4711", order.Header.SenderBestellNr);
         Assert.Equal(new DateOnly(2026, 12, 1), order.Header.StartBearbeitungsPeriode);
+        Assert.Equal("Bitte; eilig", order.Header.HinweisTextSender);
         Assert.Equal([10, 20], order.Positionen.Select(p => p.PosNr));
+        Assert.Equal("Schraube; M8", order.Positionen[0].ProduktBesch1);
         Assert.Equal([12.5f, 3f], order.Positionen.Select(p => p.BestellMenge));
         Assert.All(order.Positionen, p => Assert.Null(p.NettoMassWert));
         Assert.Equal([new DateOnly(2027, 1, 5), new DateOnly(2027, 1, 12)], order.Positionen.Select(p => p.LieferTermin));
