@@ -45,25 +45,21 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
                     {
                         // A list property consumes consecutive rows and advances rowIndex past
                         // them itself, so no increment follows here.
-                        value         = HandleList(propertyType, content, delimiter, ref rowIndex);
+                        value = HandleList(propertyType, content, delimiter, ref rowIndex);
                     }
                     else
                     {
                         // A non-list property always takes exactly one row, for example the header
                         // in row 0.
-                        value         = HandleObject(propertyType, content[rowIndex], delimiter);
+                        value = HandleObject(propertyType, content[rowIndex], delimiter);
                         rowIndex++;
                     }
                     property.SetValue(obj, value);
                 }
             }
-            catch (IndexOutOfRangeException je)
+            catch (IndexOutOfRangeException ex)
             {
-                throw new Exception("Index out of range", je);
-            }
-            catch (Exception)
-            {
-                throw;
+                throw new Exception("Index out of range", ex);
             }
             return obj;
         }
@@ -90,22 +86,13 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
                 {
                     var propertyInfo = properties[i];
                     var attribute = propertyInfo.GetCustomAttribute(typeof(CsvFieldAttribute<>), inherit: false);
-                    object? propValue;
                     // Filtere "
                     var stringValue = values[i].Replace("\"", "").Trim();
-                    try
-                    {
-                        // Properties without a converter attribute get the raw string, so they
-                        // must be of type string or the setter throws.
-                        propValue = attribute == null
-                            ? stringValue
-                            : HandleConversionField(propertyInfo, stringValue, attribute);
-                    }
-                    catch (Exception)
-                    {
-                        throw;
-                    }
-
+                    // Properties without a converter attribute get the raw string, so they
+                    // must be of type string or the setter throws.
+                    var propValue = attribute == null
+                        ? stringValue
+                        : HandleConversionField(propertyInfo, stringValue, attribute);
                     propertyInfo.SetValue(element, propValue);
                 }
                 list?.Add(element);
@@ -128,10 +115,9 @@ namespace Quatemex.GARMELIN.Models.EDI.SageCSV
             {
                 var propertyInfo = properties[i];
                 var attribute = propertyInfo.GetCustomAttribute(typeof(CsvFieldAttribute<>), inherit: false);
-                object? propValue;
                 // Filtere "
                 var stringValue = values[i].Replace("\"", "").Trim();
-                propValue =attribute==null?stringValue: HandleConversionField(propertyInfo, stringValue, attribute);
+                var propValue = attribute == null ? stringValue : HandleConversionField(propertyInfo, stringValue, attribute);
                 propertyInfo.SetValue(obj, propValue);
             }
             return obj;
