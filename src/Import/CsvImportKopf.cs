@@ -12,8 +12,8 @@ public class CsvImportKopf
     /// <summary>
     /// Strings without a converter are assigned as read, empty when the column is empty.
     /// </summary>
-    public string ?ILNSender { get; set; }
-    public string ?ILNEmpf { get; set; }
+    public string? ILNSender { get; set; }
+    public string? ILNEmpf { get; set; }
 
     /// <summary>
     /// DateTimeKonverter also parses the date fields of the export header, so both formats must
